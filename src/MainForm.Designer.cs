@@ -399,7 +399,6 @@ namespace MinoLor
             textBox4.Location = new Point(0, 0);
             textBox4.Margin = new Padding(3, 4, 3, 4);
             textBox4.Name = "textBox4";
-            textBox4.PlaceholderText = "Location name";
             textBox4.Size = new Size(370, 24);
             textBox4.TabIndex = 4;
             textBox4.TextChanged += textBox4_TextChanged;
@@ -669,7 +668,6 @@ namespace MinoLor
             textBox2.Location = new Point(0, 0);
             textBox2.Margin = new Padding(3, 4, 3, 4);
             textBox2.Name = "textBox2";
-            textBox2.PlaceholderText = "Article nummer or Location name";
             textBox2.Size = new Size(370, 24);
             textBox2.TabIndex = 4;
             textBox2.TextChanged += textBox2_TextChanged;

@@ -479,9 +479,9 @@ namespace MinoLor
                     }
                     else
                     {
-                        // TryAgain means a wrong password. Any other non-OK result closes silently
+                        // Retry means a wrong password. Any other non-OK result closes silently
                         // without opening settings.
-                        if (settingsProtection.DialogResult == DialogResult.TryAgain)
+                        if (settingsProtection.DialogResult == DialogResult.Retry)
                         {
                             passwordCorrect = false;
                             MessageBox.Show("The password you entered is incorrect. Please try again.",

@@ -48,8 +48,8 @@ namespace MinoLor
 			}
 			else
 			{
-				// A wrong entry reports TryAgain, so callers can tell it apart from Cancel.
-				this.DialogResult = DialogResult.TryAgain;
+				// A wrong entry reports Retry, so callers can tell it apart from Cancel.
+				this.DialogResult = DialogResult.Retry;
 			}
 
          
