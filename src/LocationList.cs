@@ -1,0 +1,78 @@
+namespace MinoLor
+{
+    /// <summary>
+    /// An owner-drawn list of locations: AllLocations holds what was fetched, Items what passes the
+    /// size-type and name filters.
+    /// </summary>
+    public class LocationList : ListBox
+    {
+        public List<Location> AllLocations { get; } = new List<Location>();
+
+        /// <summary>
+        /// The size types switched on; with none on, every size type passes.
+        /// </summary>
+        public List<string> FiltrSizeType { get; set; } = new List<string>();
+
+        public string FiltrLocationName { get; set; } = string.Empty;
+
+        /// <summary>
+        /// Replaces the locations of the previous refresh and filters them.
+        /// </summary>
+        public void AddLocations(List<Location> locations)
+        {
+            AllLocations.Clear();
+            AllLocations.AddRange(locations);
+            ApplyFilter();
+        }
+
+        public void ApplyFilter()
+        {
+            BeginUpdate();
+            Items.Clear();
+            foreach (Location location in AllLocations)
+            {
+                if ((FiltrSizeType.Count == 0 || FiltrSizeType.Contains(location.SizeType)) &&
+                    ListItem.Matches(location.LocationName, FiltrLocationName))
+                {
+                    Items.Add(location);
+                }
+            }
+            EndUpdate();
+        }
+
+        protected override void OnDrawItem(DrawItemEventArgs e)
+        {
+            if (e.Index < 0 || e.Index >= Items.Count)
+                return;
+
+            // A location of the active article shows its quantity there, a free one its size type.
+            Location location = (Location)Items[e.Index];
+            string detail = string.IsNullOrEmpty(location.ArticleQuantity) ? location.SizeType : location.ArticleQuantity;
+            ListItem.Draw(e, BackColor, ForeColor, location.LocationName, detail);
+        }
+    }
+
+    /// <summary>
+    /// What LocationList and TaskList share: the text filter and the drawing of one item.
+    /// </summary>
+    internal static class ListItem
+    {
+        public static bool Matches(string value, string filter)
+        {
+            return string.IsNullOrEmpty(filter) ||
+                   (value ?? string.Empty).IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0;
+        }
+
+        public static void Draw(DrawItemEventArgs e, Color backColor, Color foreColor, string text, string detail)
+        {
+            bool selected = (e.State & DrawItemState.Selected) == DrawItemState.Selected;
+            using (var background = new SolidBrush(selected ? Color.FromArgb(76, 76, 76) : backColor))
+                e.Graphics.FillRectangle(background, e.Bounds);
+
+            TextRenderer.DrawText(e.Graphics, text, e.Font, e.Bounds, foreColor,
+                                  TextFormatFlags.Left | TextFormatFlags.VerticalCenter | TextFormatFlags.EndEllipsis);
+            TextRenderer.DrawText(e.Graphics, detail, e.Font, e.Bounds, SystemColors.ControlDark,
+                                  TextFormatFlags.Right | TextFormatFlags.VerticalCenter);
+        }
+    }
+}
