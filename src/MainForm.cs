@@ -368,6 +368,8 @@ namespace MinoLor
             ActiveTaskList.Items.Clear();
             FreeLocationList.Items.Clear();
             FreeLocationList.AllLocations.Clear();
+            WerkTaskList.Items.Clear();
+            WerkTaskList.AllTasks.Clear();
         }
 
         /// <summary>
@@ -504,6 +506,7 @@ namespace MinoLor
                         // New settings go to the database layer before the refresh, so the refresh
                         // queries use them.
                         OracleDatabase.SetSettings(settings);
+                        LocationSizeType.Load(settings);
                         RefreshFormData();
                     }
                 }
