@@ -74,11 +74,11 @@ namespace MinoLor.Tests
         }
 
         [Fact]
-        public void RefreshWithoutActiveTaskSaysSoAndClearsTheLastOne()
+        public void RefreshWithoutTasksSaysSoAndClearsTheLastOnes()
         {
             MainForm bar = StartBar();
             Find<Button>(bar, "button1").PerformClick();
-            Execute("UPDATE wms.tasks SET terminal_name = NULL; DELETE FROM wms.tasks WHERE drager_nummer <> '1000000001'");
+            Execute("DELETE FROM wms.tasks");
             PumpUntil(() => Find<Button>(bar, "button1").Enabled);
 
             Find<Button>(bar, "button1").PerformClick();
@@ -86,7 +86,8 @@ namespace MinoLor.Tests
             Assert.True(Find<Label>(bar, "ActiveTaskMessage").Visible);
             Assert.False(Find<LocationList>(bar, "ActiveTaskList").Visible);
             Assert.Equal("", Find<TextBox>(bar, "ActiveTaskArticle").Text);
-            Assert.Equal("Task list (1/1)", Find<WidgetPanel>(bar, "WerkTasks").Title);
+            Assert.Empty(Find<TaskList>(bar, "WerkTaskList").Items);
+            Assert.Equal("Task list", Find<WidgetPanel>(bar, "WerkTasks").Title);
         }
 
         [Fact]

@@ -8,16 +8,22 @@ namespace MinoLor.Tests
         [Fact]
         public void WithoutPasswordTheSettingsOpenAtOnceAndSaveIsUsedAtOnceAndKept()
         {
+            string sizes = Settings.LocationSizeUrl;
+            Settings.LocationSizeUrl = "";
+            Settings.Save();
+
             MainForm bar = StartBar();
             Answer(() => Click(bar, "button9"), settings =>
             {
                 Assert.IsType<SettingsForm>(settings);
                 Find<TextBox>(settings, "TaskList").Text = "SELECT drager_nummer, article_sku, location_name FROM tasks WHERE quantity > 5";
+                Find<TextBox>(settings, "LocationSizeFile").Text = sizes;
                 Find<TextBox>(settings, "SettingsPassword").Text = "Secret 1";
                 Click(settings, "SaveButton");
             });
 
             Assert.Equal("Task list (2/2)", Find<WidgetPanel>(bar, "WerkTasks").Title);
+            Assert.Equal("P1", Find<LocationList>(bar, "FreeLocationList").Items.Cast<Location>().First().SizeType);
 
             byte[] file = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "settings.dat"));
             Assert.DoesNotContain("Secret 1", System.Text.Encoding.UTF8.GetString(file));
