@@ -1,0 +1,10 @@
+namespace MinoLor
+{
+    public static class EnviromentHelper
+    {
+        public static string GetWindowsUserName()
+        {
+            return Environment.UserName;
+        }
+    }
+}
