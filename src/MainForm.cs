@@ -503,8 +503,8 @@ namespace MinoLor
                     {
                         settings = selectform.Settings;
 
-                        // New settings go to the database layer before the refresh, so the refresh
-                        // queries use them.
+                        // New settings go to the database layer and the location sizes before the
+                        // refresh, so the refresh uses them.
                         OracleDatabase.SetSettings(settings);
                         LocationSizeType.Load(settings);
                         RefreshFormData();
