@@ -1,7 +1,8 @@
 namespace MinoLor
 {
     /// <summary>
-    /// What LocationList and TaskList share: the text filter and the drawing of one item.
+    /// What LocationList and TaskList share: the text filter, the filling of Items and the drawing of
+    /// one item.
     /// </summary>
     internal static class ListItem
     {
@@ -9,6 +10,15 @@ namespace MinoLor
         {
             return string.IsNullOrEmpty(filter) ||
                    (value ?? string.Empty).IndexOf(filter, StringComparison.OrdinalIgnoreCase) >= 0;
+        }
+
+        public static void Show<T>(ListBox list, IEnumerable<T> items)
+        {
+            list.BeginUpdate();
+            list.Items.Clear();
+            foreach (T item in items)
+                list.Items.Add(item);
+            list.EndUpdate();
         }
 
         public static void Draw(DrawItemEventArgs e, Color backColor, Color foreColor, string text, string detail)

@@ -27,17 +27,9 @@ namespace MinoLor
 
         public void ApplyFilter()
         {
-            BeginUpdate();
-            Items.Clear();
-            foreach (Location location in AllLocations)
-            {
-                if ((FiltrSizeType.Count == 0 || FiltrSizeType.Contains(location.SizeType)) &&
-                    ListItem.Matches(location.LocationName, FiltrLocationName))
-                {
-                    Items.Add(location);
-                }
-            }
-            EndUpdate();
+            ListItem.Show(this, AllLocations.Where(location =>
+                (FiltrSizeType.Count == 0 || FiltrSizeType.Contains(location.SizeType)) &&
+                ListItem.Matches(location.LocationName, FiltrLocationName)));
         }
 
         protected override void OnDrawItem(DrawItemEventArgs e)

@@ -24,14 +24,8 @@ namespace MinoLor
 
         public void ApplyFilter()
         {
-            BeginUpdate();
-            Items.Clear();
-            foreach (Task task in AllTasks)
-            {
-                if (ListItem.Matches(task.ArticleSku, TaskFiltr) || ListItem.Matches(task.LocationName, TaskFiltr))
-                    Items.Add(task);
-            }
-            EndUpdate();
+            ListItem.Show(this, AllTasks.Where(task =>
+                ListItem.Matches(task.ArticleSku, TaskFiltr) || ListItem.Matches(task.LocationName, TaskFiltr)));
         }
 
         protected override void OnDrawItem(DrawItemEventArgs e)
