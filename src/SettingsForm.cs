@@ -222,14 +222,14 @@ namespace MinoLor
 
         private void SaveButton_Click(object? sender, EventArgs e)
         {
-            DialogResult = DialogResult.OK;
-
             // WriteSettings runs before Save so the stored data receives the edited values. A
-            // failure in either skips Close and shows the exception message.
+            // failure in either leaves the dialog open, without a result, and shows the exception
+            // message.
             try
             {
                 WriteSettings();
                 Settings.Save();
+                DialogResult = DialogResult.OK;
                 Close();
             }
             catch (Exception ex)

@@ -35,6 +35,31 @@ namespace MinoLor.Tests
         }
 
         [Fact]
+        public void SaveThatFailsShowsTheErrorAndLeavesTheSettingsOpenWithoutResult()
+        {
+            MainForm bar = StartBar();
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "settings.dat");
+            File.Delete(file);
+            Directory.CreateDirectory(file);
+            DialogResult afterSave = DialogResult.OK;
+            try
+            {
+                List<string> messages = Answer(() => Click(bar, "button9"), settings =>
+                {
+                    Click(settings, "SaveButton");
+                    afterSave = settings.DialogResult;
+                    Click(settings, "CancelButton");
+                });
+                Assert.StartsWith("Error Saving Settings: ", Assert.Single(messages));
+                Assert.Equal(DialogResult.None, afterSave);
+            }
+            finally
+            {
+                Directory.Delete(file);
+            }
+        }
+
+        [Fact]
         public void PasswordProtectsTheSettings()
         {
             Settings.SettingsPassword = "Secret 1";
