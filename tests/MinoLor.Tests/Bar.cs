@@ -15,7 +15,7 @@ namespace MinoLor.Tests
     public abstract class Bar : IDisposable
     {
         public static readonly string Root = FindRoot();
-        private static readonly string SettingsFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "settings.dat");
+        protected static readonly string SettingsFile = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "settings.dat");
         protected const string DatabaseConnection = "Host=localhost;Port=5432;Database=minolor;Username=minolor;Password=minolor";
 
         protected Bar()

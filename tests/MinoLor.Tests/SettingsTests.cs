@@ -25,7 +25,7 @@ namespace MinoLor.Tests
             Assert.Equal("Task list (2/2)", Find<WidgetPanel>(bar, "WerkTasks").Title);
             Assert.Equal("P1", Find<LocationList>(bar, "FreeLocationList").Items.Cast<Location>().First().SizeType);
 
-            byte[] file = File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "settings.dat"));
+            byte[] file = File.ReadAllBytes(SettingsFile);
             Assert.DoesNotContain("Secret 1", System.Text.Encoding.UTF8.GetString(file));
             Assert.DoesNotContain("SELECT", System.Text.Encoding.UTF8.GetString(file));
             Settings loaded = Settings.Load();
@@ -38,9 +38,8 @@ namespace MinoLor.Tests
         public void SaveThatFailsShowsTheErrorAndLeavesTheSettingsOpenWithoutResult()
         {
             MainForm bar = StartBar();
-            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "settings.dat");
-            File.Delete(file);
-            Directory.CreateDirectory(file);
+            File.Delete(SettingsFile);
+            Directory.CreateDirectory(SettingsFile);
             DialogResult afterSave = DialogResult.OK;
             try
             {
@@ -55,7 +54,7 @@ namespace MinoLor.Tests
             }
             finally
             {
-                Directory.Delete(file);
+                Directory.Delete(SettingsFile);
             }
         }
 
@@ -127,7 +126,7 @@ namespace MinoLor.Tests
         [Fact]
         public void WithoutSettingsFileTheSettingsAreEmpty()
         {
-            File.Delete(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "settings.dat"));
+            File.Delete(SettingsFile);
 
             Settings empty = Settings.Load();
 
