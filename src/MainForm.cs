@@ -65,7 +65,7 @@ namespace MinoLor
         private int targetWidth;
         private const int RESIZE_MARGIN = 10;
         private int timerSekund;
-        private Image CloseButtonImage;
+        private Image RefreshButtonImage;
 
         public MainForm()
         {
@@ -381,7 +381,7 @@ namespace MinoLor
         {
             if (button1.Text == "0")
             {
-                button1.Image = CloseButtonImage;
+                button1.Image = RefreshButtonImage;
                 button1.Enabled = true;
                 button1.Text = "";
                 timer1.Stop();
@@ -395,7 +395,7 @@ namespace MinoLor
                 timerSekund = settings.RefreshIntervalTime.ToInt();
                 // Falls back to a blank 18x18 bitmap so the restore in the "0" branch always has
                 // an image.
-                CloseButtonImage = button1.Image ?? new Bitmap(18, 18);
+                RefreshButtonImage = button1.Image ?? new Bitmap(18, 18);
                 button1.Image = null;
             }
 
