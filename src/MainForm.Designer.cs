@@ -436,7 +436,7 @@ namespace MinoLor
             FreeLocationT0.Text = "P1";
             FreeLocationT0.UseVisualStyleBackColor = false;
             FreeLocationT0.Value = false;
-            FreeLocationT0.Click += FilreSizeType_Click;
+            FreeLocationT0.Click += FiltrSizeType_Click;
             // 
             // FreeLocationT1
             // 
@@ -452,7 +452,7 @@ namespace MinoLor
             FreeLocationT1.Text = "P2";
             FreeLocationT1.UseVisualStyleBackColor = false;
             FreeLocationT1.Value = false;
-            FreeLocationT1.Click += FilreSizeType_Click;
+            FreeLocationT1.Click += FiltrSizeType_Click;
             // 
             // FreeLocationT2
             // 
@@ -468,7 +468,7 @@ namespace MinoLor
             FreeLocationT2.Text = "P3";
             FreeLocationT2.UseVisualStyleBackColor = false;
             FreeLocationT2.Value = false;
-            FreeLocationT2.Click += FilreSizeType_Click;
+            FreeLocationT2.Click += FiltrSizeType_Click;
             // 
             // FreeLocationT3
             // 
@@ -484,7 +484,7 @@ namespace MinoLor
             FreeLocationT3.Text = "R1";
             FreeLocationT3.UseVisualStyleBackColor = false;
             FreeLocationT3.Value = false;
-            FreeLocationT3.Click += FilreSizeType_Click;
+            FreeLocationT3.Click += FiltrSizeType_Click;
             // 
             // FreeLocationT4
             // 
@@ -500,7 +500,7 @@ namespace MinoLor
             FreeLocationT4.Text = "R2";
             FreeLocationT4.UseVisualStyleBackColor = false;
             FreeLocationT4.Value = false;
-            FreeLocationT4.Click += FilreSizeType_Click;
+            FreeLocationT4.Click += FiltrSizeType_Click;
             // 
             // FreeLocationT6
             // 
@@ -516,7 +516,7 @@ namespace MinoLor
             FreeLocationT6.Text = "C1";
             FreeLocationT6.UseVisualStyleBackColor = false;
             FreeLocationT6.Value = false;
-            FreeLocationT6.Click += FilreSizeType_Click;
+            FreeLocationT6.Click += FiltrSizeType_Click;
             // 
             // FreeLocationT7
             // 
@@ -532,7 +532,7 @@ namespace MinoLor
             FreeLocationT7.Text = "C2";
             FreeLocationT7.UseVisualStyleBackColor = false;
             FreeLocationT7.Value = false;
-            FreeLocationT7.Click += FilreSizeType_Click;
+            FreeLocationT7.Click += FiltrSizeType_Click;
             // 
             // FreeLocationT8
             // 
@@ -548,7 +548,7 @@ namespace MinoLor
             FreeLocationT8.Text = "M";
             FreeLocationT8.UseVisualStyleBackColor = false;
             FreeLocationT8.Value = false;
-            FreeLocationT8.Click += FilreSizeType_Click;
+            FreeLocationT8.Click += FiltrSizeType_Click;
             // 
             // toogle1
             // 
@@ -564,7 +564,7 @@ namespace MinoLor
             toogle1.Text = "D";
             toogle1.UseVisualStyleBackColor = false;
             toogle1.Value = false;
-            toogle1.Click += FilreSizeType_Click;
+            toogle1.Click += FiltrSizeType_Click;
             // 
             // label6
             // 

@@ -423,7 +423,7 @@ namespace MinoLor
 
         #region FiltrSizeType
 
-        private void FilreSizeType_Click(object sender, EventArgs e)
+        private void FiltrSizeType_Click(object sender, EventArgs e)
         {
             if (sender is not Toogle toggle)
                 return;
