@@ -497,11 +497,11 @@ namespace MinoLor
 
             if (passwordCorrect)
             {
-                using (SettingsForm selectform = new SettingsForm(settings))
+                using (SettingsForm settingsForm = new SettingsForm(settings))
                 {
-                    if (selectform.ShowDialog() == DialogResult.OK)
+                    if (settingsForm.ShowDialog() == DialogResult.OK)
                     {
-                        settings = selectform.Settings;
+                        settings = settingsForm.Settings;
 
                         // New settings go to the database layer and the location sizes before the
                         // refresh, so the refresh uses them.
