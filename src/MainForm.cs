@@ -326,7 +326,7 @@ namespace MinoLor
             List<Task> tasks = OracleDatabase.GetTasks();
             if (tasks != null && tasks.Count > 0)
             {
-                WerkTaskList.AddLocations(tasks);
+                WerkTaskList.AddTasks(tasks);
                 WerkTasks.Title = $"Task list ({WerkTaskList.Items.Count}/{WerkTaskList.AllTasks.Count})";
                 WerkTasks.Invalidate();
             }

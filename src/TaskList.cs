@@ -15,7 +15,7 @@ namespace MinoLor
         /// <summary>
         /// Replaces the tasks of the previous refresh and filters them.
         /// </summary>
-        public void AddLocations(List<Task> tasks)
+        public void AddTasks(List<Task> tasks)
         {
             AllTasks.Clear();
             AllTasks.AddRange(tasks);
