@@ -29,7 +29,7 @@ namespace MinoLor
         public bool PreFilterMessage(ref Message m)
         {
             if (m.Msg == WM_KEYDOWN || m.Msg == WM_SYSKEYDOWN)
-                KeyPressed?.Invoke(this, new KeyPressedEventArgs((Keys)(int)m.WParam.ToInt64()));
+                KeyPressed?.Invoke(this, new KeyPressedEventArgs((Keys)m.WParam.ToInt64()));
 
             // The key still goes on to the control that has the focus.
             return false;
