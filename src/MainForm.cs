@@ -194,18 +194,18 @@ namespace MinoLor
 
         private void button_MouseHover(object sender, EventArgs e)
         {
-            if (sender is Button)
+            if (sender is Button button)
             {
-                ((Button)sender).FlatAppearance.BorderSize = 1;
+                button.FlatAppearance.BorderSize = 1;
                 Invalidate();
             }
         }
 
         private void button_MouseLeave(object sender, EventArgs e)
         {
-            if (sender is Button)
+            if (sender is Button button)
             {
-                ((Button)sender).FlatAppearance.BorderSize = 0;
+                button.FlatAppearance.BorderSize = 0;
                 Invalidate();
             }
         }
@@ -469,7 +469,7 @@ namespace MinoLor
         private void button9_Click(object sender, EventArgs e)
         {
             // An empty SettingsPassword skips the prompt and opens settings directly.
-            bool passwordCorrect = string.IsNullOrEmpty(settings.SettingsPassword) ? true : false;
+            bool passwordCorrect = string.IsNullOrEmpty(settings.SettingsPassword);
 
             if (!passwordCorrect)
             {
