@@ -4,7 +4,6 @@
 // local PostgreSQL: HOST, PORT and SID of the data source name the server, its port and the database,
 // and ALTER SESSION SET CURRENT_SCHEMA becomes the PostgreSQL search_path.
 using System;
-using System.Data;
 using System.Data.Common;
 using System.Text.RegularExpressions;
 using Npgsql;
@@ -57,11 +56,7 @@ namespace Oracle.ManagedDataAccess.Client
             Connection = new NpgsqlConnection(postgres.ConnectionString);
         }
 
-        public ConnectionState State => Connection.State;
-
         public void Open() => Connection.Open();
-
-        public void Close() => Connection.Close();
 
         public void Dispose() => Connection.Dispose();
 
